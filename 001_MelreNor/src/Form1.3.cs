@@ -1,0 +1,1066 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO.Ports;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace MelreNor
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+        //SpectrumAnalyzer
+        private void btnGetLogSize_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$LOGZ");
+        }
+
+        private void analyzerAutoScale_CheckedChanged(object sender, EventArgs e)
+        {
+            if (analyzerAutoScale.Checked == true)
+            {
+                chart2.ChartAreas[0].AxisY.Maximum = chart3.ChartAreas[0].AxisY.Maximum;
+
+            }
+            else
+            {
+                chart2.ChartAreas[0].AxisY.Maximum = 100;
+            }
+        }
+
+        private void SpecPlotLive_CheckedChanged(object sender, EventArgs e)
+        {
+            if (SpecPlotLive.Checked == true)
+            {
+                spectrumPlotLivedata = true;
+            }
+            else
+            {
+                spectrumPlotLivedata = false;
+            }
+        }
+
+        private void SpecPlotAvg_CheckedChanged(object sender, EventArgs e)
+        {
+            if (SpecPlotAvg.Checked == true)
+            {
+                spectrumPlotAvgdata = true;
+            }
+            else
+            {
+                spectrumPlotAvgdata = false;
+            }
+        }
+
+        private void SpecPlotMin_CheckedChanged(object sender, EventArgs e)
+        {
+            if (SpecPlotMin.Checked == true)
+            {
+                spectrumPlotMindata = true;
+            }
+            else
+            {
+                spectrumPlotMindata = false;
+            }
+        }
+
+        private void SpecPlotMax_CheckedChanged(object sender, EventArgs e)
+        {
+            if (SpecPlotMax.Checked == true)
+            {
+                spectrumPlotMaxdata = true;
+            }
+            else
+            {
+                spectrumPlotMaxdata = false;
+            }
+        }
+
+        private void specAnalyzerClearData_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                rssiMax[i] = 100;
+                rssiMin[i] = 2000;
+                SpectrumrssiArray[i] = 0;
+
+                for (int j = 0; j < 20; j++)
+                {
+                    rssiAverage[i, j] = 100;
+                }
+            }
+            updateSpectrumGraph = 1;
+        }
+
+        private void specSetRef_Click(object sender, EventArgs e)
+        {
+            specShowRef = true;
+            SpecPlotLive.Checked = false;
+            SpecPlotMin.Checked = false;
+            SpecPlotMax.Checked = false;
+            chart2.Series["Series5"].Points.Clear();
+
+            for (int i = 1; i < 100; i++)
+            {
+                rssiReference[i] = rssiAverageSum[i];
+                chart2.Series["Series5"].Points.AddXY(427 + i * 0.1, rssiReference[i] + rssiOffsetValue
+                    );
+            }
+        }
+
+        private void specSaveImage_Click(object sender, EventArgs e)
+        {
+            saveFileDialog1.FileName = System.Convert.ToString("MicroRx_Scan");
+            saveFileDialog1.DefaultExt = ".png";
+            saveFileDialog1.Filter = "MicroRx scan (.png)|*.png";
+
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                filename = saveFileDialog1.FileName;
+                chart2.SaveImage(filename, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+
+        private void btnReboot_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$REBO");
+        }
+
+        private void btnGetRepport_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$REPP1"); 
+        }
+
+        private void advClearData_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$REPPC");
+        }
+
+        private void btnBaudSet_Click(object sender, EventArgs e)
+        {
+            char data = System.Convert.ToChar(System.Convert.ToInt32(baudNumbers.Text));
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$BAUD" + data);
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            int temp = System.Convert.ToInt32(baudNumbers.Text);
+            temp++;
+            char data = System.Convert.ToChar(temp);
+            baudNumbers.Text = System.Convert.ToString(temp);
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$BAUD" + data);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            int temp = System.Convert.ToInt32(baudNumbers.Text);
+            temp--;
+            char data = System.Convert.ToChar(temp);
+            baudNumbers.Text = System.Convert.ToString(temp);
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$BAUD" + data);
+        }
+
+
+        private void btnCalBitSync_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$BACA");
+        }
+
+        private void btnGpsLiveDataOn_Click(object sender, EventArgs e)
+        {
+            char data = System.Convert.ToChar(1);
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$GPSD" + data);
+        }
+
+        private void btnGpsLiveDataOff_Click(object sender, EventArgs e)
+        {
+            char data = System.Convert.ToChar(0);
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$GPSD" + data);
+        }
+
+        private void btnSetGpsBaud_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+            {
+                string SendStr = "";
+                SendStr += 'A';
+                SendStr += 'B';
+                SendStr += 'C';
+                serialPort1.Write("$GPSB" + SendStr);
+            }
+        }
+
+
+
+
+        private string GetMixValueNew()
+        {
+            string mixS = "";
+            mixS += GetMixNumber(microRxCh1Out.Text);
+            mixS += GetMixNumber(microRxCh2Out.Text);
+            mixS += GetMixNumber(microRxCh3Out.Text);
+            mixS += GetMixNumber(microRxCh4Out.Text);
+            mixS += GetMixNumber(microRxCh5Out.Text);
+            mixS += GetMixNumber(microRxCh6Out.Text);
+            mixS += GetMixNumber(microRxCh7Out.Text);
+            mixS += GetMixNumber(microRxCh8Out.Text);
+
+            return mixS;
+        }
+
+        private void btnMicroRxSaveSettings_Click(object sender, EventArgs e)
+        {
+            if (rfProtocolSel.Text != "Advanced" || useBidirCheck.Checked == false || System.Convert.ToInt32(channelsTransmitted.Text) < 8)
+            {
+                MessageBox.Show("Remote configuration not compatible \nwith selected RF protocol settings");
+                return;
+            }
+            string mixS = "";
+
+            mixS = GetMixValueNew();
+
+            switch (microRxFailSafe.Text)
+            {
+                case "Normal":
+                    mixS += System.Convert.ToChar(0);
+                    break;
+                case "No output":
+                    mixS += System.Convert.ToChar(1);
+                    break;
+                case "Keep position":
+                    mixS += System.Convert.ToChar(2);
+                    break;
+            }
+
+            char voltLim = (char)(System.Convert.ToInt32(FlightVoltageAlarmLimit.Text) / 100);
+            char voltLim2 = (char)System.Convert.ToByte(System.Convert.ToInt32(FlightVoltageAlarmLimit.Text) % 100);
+            mixS += voltLim;
+            mixS += voltLim2;
+            serialPort1.Write("$MICO" + mixS
+            );
+        }
+
+        private void commandResetReceiver_Click(object sender, EventArgs e)
+        {
+            string tmp = "";
+            serialPort1.Write("$MIRE" + tmp);
+        }
+
+
+        private void MicroRxSpectrumScan_Click(object sender, EventArgs e)
+        {
+            if (rfProtocolSel.Text != "Advanced" || useBidirCheck.Checked == false || System.Convert.ToInt32(channelsTransmitted.Text) < 8)
+            {
+                MessageBox.Show("Remote configuration not compatible \nwith selected RF protocol settings");
+                return;
+            }
+            // 5 als Parameter
+            rssiNumberOfAverages = 5;
+
+            //Alle Arrays werden initialisiert
+
+            for (int i = 0; i < 100; i++)
+            {
+                rssiMax[i] = 100;
+                rssiMin[i] = 2000;
+                SpectrumrssiArray[i] = 0;
+                for (int j = 0; j < 20; j++)
+                {
+                    rssiAverage[i, j] = -100;
+                }
+            }
+
+            updateSpectrumGraph = 1;
+
+
+            for (int i = 0; i < 200; i++)
+                serialArray[i] = 0;
+
+
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$SPREN");
+        }
+
+        private void btnGetSdInfo_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$SDIN");
+        }
+
+        private void MicroRxSpectrumScanStop_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$SPREF");
+        }
+
+
+
+        private void channelsTransmitted_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CalcRfTiming();
+            if(System.Convert.ToInt32(channelsTransmitted.Text)<8)
+            {
+              MessageBox.Show("Please note, using less than 8 channels, \nwill result in very small packages (which is only an advantage). \nHowever, due to the small package-size, some features for remote configuraiton,\n will not be supported."  );
+            }
+        }
+
+            private void btnBind_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+            {
+                serialPort1.WriteLine("$BIND");
+            }
+
+        }
+
+        private void SaveSettingsBtn_2_Click(object sender, EventArgs e)
+        {
+            saveAllSettings();
+        }
+
+        private void btnRequestSettings_Click(object sender, EventArgs e)
+        {
+            serialPort1.Write("$MIRQ");
+        }
+
+        private void RemoteConfig_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                serialPort1.Write("$MIRQ");
+            }
+            catch
+            {
+            }
+        }
+
+        private void RemoteConfig_CausesValidationChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void RemoteConfig_ContextMenuStripChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void RemoteConfig_Enter(object sender, EventArgs e)
+        {
+            try
+            {
+                serialPort1.Write("$MIRQ");
+            }
+            catch
+            {
+            }
+        }
+
+
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            if (UsbProtocolSel.Text != "GUI config")
+            {
+                MessageBox.Show("IMPORTANT!\nAlternative USB function selected. \nGUI can't be used, until this mode is disabled on TX.\n\nEnter menu 5 to exit this mode and use GUI again");
+            }
+            if (serialPort1.IsOpen)
+            {
+                string SendStr = "";
+                int temp;
+                int temp2;
+                int temp3;
+                int temp4;
+
+                temp = System.Convert.ToInt32(dataModemBaud.Text);
+                temp2 = temp / 1000;
+                temp3 = ((temp % 1000) / 100);
+                temp %= 1000;
+                temp4 = ((temp % 100) / 10);
+                SendStr += System.Convert.ToChar(temp2);
+                SendStr += System.Convert.ToChar(temp3);
+                SendStr += System.Convert.ToChar(temp4);
+
+                temp = System.Convert.ToInt32(telemetryOutBaud.Text);
+                temp2 = temp / 1000;
+                temp3 = ((temp % 1000) / 100);
+                temp %= 1000;
+                temp4 = ((temp % 100) / 10);
+                SendStr += System.Convert.ToChar(temp2);
+                SendStr += System.Convert.ToChar(temp3);
+                SendStr += System.Convert.ToChar(temp4);
+
+
+
+                if (bluetoothOutput.Text == "Radio modem")
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+                if (expansionPortOutput.Text == "Radio modem")
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else if (expansionPortOutput.Text == "Taranis telemetry")
+                {
+                    SendStr += System.Convert.ToChar(2);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+                if (UsbProtocolSel.Text == "Radio modem")
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else if (UsbProtocolSel.Text == "DalteNo Mavlink")
+                {
+                    SendStr += System.Convert.ToChar(2);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+                if (UsbUseProtocolAsDef.Checked == true)
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+                if (bluetoothDetRxIdle.Checked == true)
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+
+
+                if (mavLinkEnableTxDecode.Checked == true)
+                {
+                    SendStr += System.Convert.ToChar(1);
+                }
+                else
+                {
+                    SendStr += System.Convert.ToChar(0);
+                }
+
+
+                SendStr += 'A';
+                SendStr += 'B';
+                SendStr += 'C';
+                serialPort1.Write("$TPSB" + SendStr);
+            }
+        }
+
+        private void showExtendedChannelsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Ch1OutSel.Items.Add("");
+            Ch2OutSel.Items.Add("");
+            Ch3OutSel.Items.Add("");
+            Ch4OutSel.Items.Add("");
+            Ch5OutSel.Items.Add("");
+            Ch6OutSel.Items.Add("");
+            Ch7OutSel.Items.Add("");
+            Ch8OutSel.Items.Add("");
+            Ch9OutSel.Items.Add("");
+            Ch10OutSel.Items.Add("");
+            Ch11OutSel.Items.Add("");
+            Ch12OutSel.Items.Add("");
+
+            for (int i = 0; i < 12; i++)
+            {
+                Ch1OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch1OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch2OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch3OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch4OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch5OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch6OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch7OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch8OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch9OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch10OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch11OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+                Ch12OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
+            }
+            showExtendedChannelsToolStripMenuItem.Enabled = false;
+        }
+
+        private void timer3_Tick(object sender, EventArgs e)
+        {
+            watchDogCleared = false;
+        }
+
+        private void label92_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Input1TypeSel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void bidirBandwidthSel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CalcRfTiming();
+        }
+
+        private void uplinkBaud_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CalcRfTiming();
+        }
+
+
+
+
+        private void CheckAutoPowerAllowed()
+        {
+            if (useBidirCheck.Checked == false)
+            {
+                if (lowPowerSel.Text == "Auto")
+                {
+                    lowPowerSel.BackColor = Color.Red;
+                }
+                else
+                {
+                    lowPowerSel.BackColor = Color.White;
+                }
+
+                if (medPowerSel.Text == "Auto")
+                {
+                    medPowerSel.BackColor = Color.Red;
+                }
+                else
+                {
+                    medPowerSel.BackColor = Color.White;
+                }
+
+                if (highPowerSel.Text == "Auto")
+                {
+                    highPowerSel.BackColor = Color.Red;
+                }
+                else
+                {
+                    highPowerSel.BackColor = Color.White;
+                }
+            }
+            else
+            {
+                lowPowerSel.BackColor = Color.White;
+                medPowerSel.BackColor = Color.White;
+                highPowerSel.BackColor = Color.White;
+            }
+        }
+
+        private void useBidirCheck_CheckedChanged(object sender, EventArgs e)
+        {
+            CalcRfTiming();
+            CheckAutoPowerAllowed();
+        }
+
+        private void label33_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void longRangeBasicTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Normal";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void copterRacingLowLatencyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "8";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Fastest update-rate";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void longRangeNoTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "More range";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+
+        }
+
+        private void copterRacingNoTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = false;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Normal";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "100 mW";
+            medPowerSel.Text = "300 mW";
+            highPowerSel.Text = "800 mW";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void normalToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = false;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "8";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Fastest update-rate";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "100 mW";
+            medPowerSel.Text = "300 mW";
+            highPowerSel.Text = "800 mW";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+
+
+        }
+
+        private void mavLinkFullTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = false;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "More range";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "100 mW";
+            medPowerSel.Text = "300 mW";
+            highPowerSel.Text = "800 mW";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void eAGLETREEVECTORSTANDARDMODESettingsTransmitEssientialFlightDataFromTreeVectorOSDTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Normal";
+            uplinkBaud.Enabled = false;
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void pIXHAWKHIGHDATARATEMODEMostDataFromPixhawkSomeReductionInRangeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "12";
+            channelsTransmitted.Enabled = false;
+
+            bidirBandwidthSel.Text = "High";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Fastest update-rate";
+            uplinkBaud.Enabled = false;
+
+            bluetoothOutput.Text = "Radio modem";
+            expansionPortOutput.Text = "Taranis telemetry";
+            UsbProtocolSel.Text = "GUI config";
+            dataModemBaud.Text = "57600";
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothDetRxIdle.Checked = true;
+            UsbUseProtocolAsDef.Checked = false;
+        }
+
+        private void lowPowerSel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CheckAutoPowerAllowed();
+        }
+
+        private void medPowerSel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CheckAutoPowerAllowed();
+        }
+
+        private void highPowerSel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CheckAutoPowerAllowed();
+        }
+
+        private void freeEditToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = true;
+
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Enabled = true;
+
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Enabled = true;
+
+            uplinkBaud.Enabled = true;
+
+        }
+
+        private void cOPTERRACEFastControlResponseSlightReductionInRangeWithTelemetryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = true;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "8";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Fastest update-rate";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "Auto";
+            medPowerSel.Text = "Auto";
+            highPowerSel.Text = "Auto";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            dataModemBaud.Text = "57600";
+        }
+
+        private void cOPTERRACEFastControlResponseSlightReductionInRangeNoTelemetryToplayNiceWithCoptersCloseByToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            rfProtocolSel.Text = "Advanced";
+            rfProtocolSel.Enabled = false;
+
+            RfSelBand.Text = "Normal";
+            RfSelBand.Enabled = true;
+
+            useBidirCheck.Checked = false;
+            useBidirCheck.Enabled = false;
+
+            channelsTransmitted.Text = "8";
+            channelsTransmitted.Enabled = true;
+
+            bidirBandwidthSel.Text = "Low";
+            bidirBandwidthSel.Enabled = false;
+
+            uplinkBaud.Text = "Faster update-rate";
+            uplinkBaud.Enabled = false;
+
+            lowPowerSel.Text = "300 mW";
+            medPowerSel.Text = "600 mW";
+            highPowerSel.Text = "800 mW";
+
+            bluetoothOutput.Text = "DalteNo Mavlink";
+            expansionPortOutput.Text = "Taranis telemetry";
+            dataModemBaud.Text = "57600";
+        }
+
+        private void ValidateExtConMix()
+        {
+            if (expansionPortOutput.Text == "Taranis telemetry")
+            {
+                dataModemBaud.Enabled = false;
+            }
+            else
+            {
+                dataModemBaud.Enabled = true;
+            }
+
+            int numModems = 0;
+            int numDaltenoMavlink = 0;
+            if (bluetoothOutput.Text == "Radio modem")
+            {
+                numModems++;
+            }
+            if (expansionPortOutput.Text == "Radio modem")
+            {
+                numModems++;
+            }
+            if (UsbProtocolSel.Text == "Radio modem")
+            {
+                numModems++;
+            }
+
+            bluetoothOutput.BackColor = Color.White;
+            expansionPortOutput.BackColor = Color.White;
+            UsbProtocolSel.BackColor = Color.White;
+
+            if (numModems > 1)
+            {
+                if (bluetoothOutput.Text == "Radio modem")
+                {
+                    bluetoothOutput.BackColor = Color.Red;
+                }
+                if (expansionPortOutput.Text == "Radio modem")
+                {
+                    expansionPortOutput.BackColor = Color.Red;
+                }
+                if (UsbProtocolSel.Text == "Radio modem")
+                {
+                    UsbProtocolSel.BackColor = Color.Red;
+                }
+            }
+
+            if (bluetoothOutput.Text == "DalteNo Mavlink")
+            {
+                numDaltenoMavlink++;
+            }
+            if (expansionPortOutput.Text == "DalteNo Mavlink")
+            {
+                numDaltenoMavlink++;
+            }
+            if (UsbProtocolSel.Text == "DalteNo Mavlink")
+            {
+                numDaltenoMavlink++;
+            }
+
+            if (numDaltenoMavlink > 1)
+            {
+                if (bluetoothOutput.Text == "DalteNo Mavlink")
+                {
+                    bluetoothOutput.BackColor = Color.Red;
+                }
+                if (expansionPortOutput.Text == "DalteNo Mavlink")
+                {
+                    expansionPortOutput.BackColor = Color.Red;
+                }
+                if (UsbProtocolSel.Text == "DalteNo Mavlink")
+                {
+                    UsbProtocolSel.BackColor = Color.Red;
+                }
+            }
+        }
+        private void bluetoothOutput_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ValidateExtConMix();
+        }
+
+        private void expansionPortOutput_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ValidateExtConMix();
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ValidateExtConMix();
+        }
+
+        private void UsbUseProtocolAsDef_CheckedChanged(object sender, EventArgs e)
+        {
+            if (UsbUseProtocolAsDef.Checked == true)
+            {
+                MessageBox.Show("Important note! \n\nUsing an alternative USB-function as default,\neffectively disables normal GUI-functionality.\n\nTo use the GUI-functionality with this mode enabled,\nenter menu number 5, by holding the menu button at start-up.");
+            }
+        }
+
+        private void loadModel1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            serialPort1.Write("$MOLO" + System.Convert.ToChar(0));
+        }
+
+        private void loadModel2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            serialPort1.Write("$MOLO" + System.Convert.ToChar(1));
+        }
+
+        private void loadModel3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            serialPort1.Write("$MOLO" + System.Convert.ToChar(2));
+        }
+
+        private void SerialPassthrough_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$ADAN");
+        }
+    }
+}
