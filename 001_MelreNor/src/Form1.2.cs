@@ -9,7 +9,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.IO.Ports;
 using System.IO;
 using System.Runtime.Remoting.Contexts;
-using MelreNor.Properties;
 
 namespace MelreNor
 {

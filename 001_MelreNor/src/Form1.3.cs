@@ -491,7 +491,6 @@ namespace MelreNor
             for (int i = 0; i < 12; i++)
             {
                 Ch1OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
-                Ch1OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
                 Ch2OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
                 Ch3OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
                 Ch4OutSel.Items.Add("Input 1 ch " + System.Convert.ToString(i + 13));
@@ -1061,6 +1060,244 @@ namespace MelreNor
         {
             if (serialPort1.IsOpen)
                 serialPort1.WriteLine("$ADAN");
+        }
+
+        private void btnLoadSettings_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.WriteLine("$GetC");
+        }
+
+        private void btnAutoConnect_Click(object sender, EventArgs e)
+        {
+            autoConnect();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("DalteNo Advanced TX GUI - v. " + (expectedFirmwareId / 10.0).ToString("0.0", nfi));
+        }
+
+        private void btnRetrieveLog_Click(object sender, EventArgs e)
+        {
+            saveFileDialog1.FileName = "DalteNo_log";
+            saveFileDialog1.DefaultExt = ".csv";
+            saveFileDialog1.Filter = "DalteNo log (.csv)|*.csv";
+
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                filename = saveFileDialog1.FileName;
+                filenameOriginal = filename;
+                System.IO.File.WriteAllLines(filename, testString, System.Text.Encoding.UTF8);
+                fileNumber = 0;
+                logLineCount = 0;
+                newLogLineCount = 0;
+                logfileLoadProg.Value = 0;
+                gettingNewLog = 1;
+                if (serialPort1.IsOpen)
+                    serialPort1.Write("$LOGZ");
+            }
+        }
+
+        private void btnDeleteLog_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$DEFL");
+        }
+
+        private void btnEnableLog_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$LOEN");
+        }
+
+        private void btnDisableLog_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$LODI");
+        }
+
+        private void btnRestart_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$REST");
+        }
+
+        // Draws what the serial handler collected: the spectrum on chart2, RSSI and minimum supply on chart1
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            if (updateSpectrumGraph == 1)
+            {
+                updateSpectrumGraph = 0;
+                rssiAveragePos = (rssiAveragePos + 1) % rssiNumberOfAverages;
+                for (int s = 1; s < 5; s++)
+                {
+                    chart2.Series["Series" + System.Convert.ToString(s)].Points.Clear();
+                }
+
+                for (int i = 0; i < 100; i++)
+                {
+                    rssiAverage[i, rssiAveragePos] = SpectrumrssiArray[i];
+                    rssiAverageSum[i] = 0;
+                    for (int j = 0; j < rssiNumberOfAverages; j++)
+                    {
+                        rssiAverageSum[i] += rssiAverage[i, j];
+                    }
+                    rssiAverageSum[i] /= rssiNumberOfAverages;
+                    rssiMax[i] = Math.Max(rssiMax[i], SpectrumrssiArray[i]);
+                    rssiMin[i] = Math.Min(rssiMin[i], SpectrumrssiArray[i]);
+
+                    if (spectrumPlotLivedata)
+                        chart2.Series["Series1"].Points.AddXY(427 + i * 0.1, SpectrumrssiArray[i] + rssiOffsetValue);
+                    if (spectrumPlotAvgdata)
+                        chart2.Series["Series2"].Points.AddXY(427 + i * 0.1, rssiAverageSum[i] + rssiOffsetValue);
+                    if (spectrumPlotMindata)
+                        chart2.Series["Series3"].Points.AddXY(427 + i * 0.1, rssiMin[i] + rssiOffsetValue);
+                    if (spectrumPlotMaxdata)
+                        chart2.Series["Series4"].Points.AddXY(427 + i * 0.1, rssiMax[i] + rssiOffsetValue);
+                }
+            }
+
+            chart1.Series["Series1"].Points.Clear();
+            chart1.Series["Series2"].Points.Clear();
+            for (int i = 0; i < 100; i++)
+            {
+                if (plotRssiCheckBox.Checked)
+                    chart1.Series["Series1"].Points.AddXY(i, rssiArray[i]);
+                if (plotMinSupplyCheckBox.Checked)
+                    chart1.Series["Series2"].Points.AddXY(i, minVoltArray[i] / 10.0);
+            }
+        }
+
+        // The inverse of getPwmString_TX and getPwmString
+        private char GetMixNumber(string mixString)
+        {
+            for (int i = 0; i < 66; i++)
+            {
+                if (mixString == getPwmString_TX(i) || mixString == getPwmString(i))
+                {
+                    return System.Convert.ToChar(i);
+                }
+            }
+            return System.Convert.ToChar(54); // "Error.." and "nothing": no known value
+        }
+
+        // The TX keeps each power level in mW, 0 for Auto
+        private string PowerStringFromAdcValue(int AdcValue)
+        {
+            if (AdcValue == 0)
+            {
+                return "Auto";
+            }
+            return System.Convert.ToString(AdcValue) + " mW";
+        }
+
+        private int AdcValueFromPowerString(string powerString)
+        {
+            if (powerString == "Auto")
+            {
+                return 0;
+            }
+            return System.Convert.ToInt32(powerString.Replace(" mW", ""));
+        }
+
+        // Starts the port search that timer1_Tick runs: each port gets $CHEC until one answers HEAV
+        private void autoConnect()
+        {
+            ports = SerialPort.GetPortNames();
+            portNumbers = ports.Length;
+            portToCheck = 0;
+            timeCountCheck = 0;
+            comPortFound = 0;
+            serialindex = 0;
+            autoSearchForCom = 1;
+        }
+
+        // A 16-bit value as two chars under 128: value / 100, value % 100
+        private static string Split100(int value)
+        {
+            return System.Convert.ToString((char)(value / 100)) + (char)(value % 100);
+        }
+
+        private static char Flag(bool isSet)
+        {
+            return System.Convert.ToChar(isSet ? 1 : 0);
+        }
+
+        // "$SAVE" and 58 chars, each under 128, in the order the CONF frame reports them:
+        //  0- 1 ID                      2-13 Ch1-Ch12 output (GetMixNumber)   14 power switch (GetMixNumber)
+        // 15-20 low, medium, high power (mW, 0 = Auto)                         21 RF protocol: 2 V2, 3 V3 bi-directional, 4 Advanced
+        // 22    channels                23-24 uplink baud / 10               25-26 downlink baud / 10
+        // 27    band: 0 Wideband, 1 Normal, 2 Ultra wideband
+        // 28    alarms, 1 bind mode, 2 flight voltage, 4 power level, 8 low RX RSSI
+        // 29    alarms, 1 PPM, 2 TX voltage, 4 micro power mode, 8 servo test mode
+        // 30-31 TX voltage alarm limit  32-33 low RSSI alarm                 34-35 radio modem baud / 10
+        // 36    input 1: 0 PPM, 1 u-PPM, 2 S-bus, 3 CRSF, 4 u-PPM 14SG
+        // 37    bluetooth and 38 expansion port: 0 DalteNo Mavlink, 1 Radio modem, 2 Taranis telemetry
+        // 39    bi-dir bandwidth: 16 Low, 32 Medium, 50 High                   40 narrow band, 41 bi-dir (0/1)
+        // 42    USB: 0 GUI config, 1 Radio modem, 2 DalteNo Mavlink
+        // 43-46 USB protocol as default, bluetooth RX idle, auto power alarm, model memory (0/1)
+        // 47-56 model name, 10 chars    57 MavLink decode in TX (0/1)
+        // Two-char values are value / 100, value % 100.
+        private void saveAllSettings()
+        {
+            if (serialPort1.IsOpen)
+            {
+                string[] rfProtocols = { "V2", "V3 bi-directional", "Advanced" };
+                string[] uplinkRates = { "Longest range", "Even more range", "More range", "Normal", "Faster update-rate", "Fastest update-rate" };
+                string[] bands = { "Wideband", "Normal", "Ultra wideband" };
+                string[] inputTypes = { "PPM", "u-PPM", "S-bus", "CRSF", "u-PPM 14SG" };
+                string[] outputs = { "DalteNo Mavlink", "Radio modem", "Taranis telemetry" };
+                string[] usbProtocols = { "GUI config", "Radio modem", "DalteNo Mavlink" };
+                int[] bandwidths = { 16, 32, 50 };
+
+                string SendStr = Split100(System.Convert.ToInt32(IdSel.Text));
+                SendStr += GetMixNumber(Ch1OutSel.Text);
+                SendStr += GetMixNumber(Ch2OutSel.Text);
+                SendStr += GetMixNumber(Ch3OutSel.Text);
+                SendStr += GetMixNumber(Ch4OutSel.Text);
+                SendStr += GetMixNumber(Ch5OutSel.Text);
+                SendStr += GetMixNumber(Ch6OutSel.Text);
+                SendStr += GetMixNumber(Ch7OutSel.Text);
+                SendStr += GetMixNumber(Ch8OutSel.Text);
+                SendStr += GetMixNumber(Ch9OutSel.Text);
+                SendStr += GetMixNumber(Ch10OutSel.Text);
+                SendStr += GetMixNumber(Ch11OutSel.Text);
+                SendStr += GetMixNumber(Ch12OutSel.Text);
+                SendStr += GetMixNumber(powerSwitchSel.Text);
+                SendStr += Split100(AdcValueFromPowerString(lowPowerSel.Text));
+                SendStr += Split100(AdcValueFromPowerString(medPowerSel.Text));
+                SendStr += Split100(AdcValueFromPowerString(highPowerSel.Text));
+                SendStr += System.Convert.ToChar(Array.IndexOf(rfProtocols, rfProtocolSel.Text) + 2);
+                SendStr += System.Convert.ToChar(System.Convert.ToInt32(channelsTransmitted.Text));
+                SendStr += Split100((1200 << Array.IndexOf(uplinkRates, uplinkBaud.Text)) / 10);
+                SendStr += Split100(System.Convert.ToInt32(downlinkBaud.Text) / 10);
+                SendStr += System.Convert.ToChar(Array.IndexOf(bands, RfSelBand.Text));
+                SendStr += System.Convert.ToChar(Flag(AlarmBindMode.Checked) + Flag(AlarmFlightVoltage.Checked) * 2 + Flag(AlarmPowerLvl.Checked) * 4 + Flag(AlarmLowRxRssi.Checked) * 8);
+                SendStr += System.Convert.ToChar(Flag(AlarmPpm.Checked) + Flag(AlarmTxVoltage.Checked) * 2 + Flag(AlarmMicroPowerMode.Checked) * 4 + Flag(AlarmServoTestMode.Checked) * 8);
+                SendStr += Split100(System.Convert.ToInt32(TxVoltageAlarmLimit.Text));
+                SendStr += Split100(System.Convert.ToInt32(AlarmLowRssi.Text));
+                SendStr += Split100(System.Convert.ToInt32(dataModemBaud.Text) / 10);
+                SendStr += System.Convert.ToChar(Array.IndexOf(inputTypes, Input1TypeSel.Text));
+                SendStr += System.Convert.ToChar(Array.IndexOf(outputs, bluetoothOutput.Text));
+                SendStr += System.Convert.ToChar(Array.IndexOf(outputs, expansionPortOutput.Text));
+                SendStr += System.Convert.ToChar(bandwidths[Array.IndexOf(new[] { "Low", "Medium", "High" }, bidirBandwidthSel.Text)]);
+                SendStr += Flag(rfUseNarrowBand.Checked);
+                SendStr += Flag(useBidirCheck.Checked);
+                SendStr += System.Convert.ToChar(Array.IndexOf(usbProtocols, UsbProtocolSel.Text));
+                SendStr += Flag(UsbUseProtocolAsDef.Checked);
+                SendStr += Flag(bluetoothDetRxIdle.Checked);
+                SendStr += Flag(AlarmAutoPower.Checked);
+                SendStr += Flag(useModelMemory.Checked);
+                SendStr += ModelNameInput.Text.PadRight(10).Substring(0, 10);
+                SendStr += Flag(mavLinkEnableTxDecode.Checked);
+                serialPort1.Write("$SAVE" + SendStr);
+            }
         }
     }
 }

@@ -76,7 +76,6 @@ public partial class Form1: Form
     bool spectrumPlotMindata = true;
     bool spectrumPlotMaxdata = true;
 
-    System.ComponentModel.IContainer components;
     SerialPort serialPort1;
     Button BtnGetConfig;
     ComboBox SerialPortCombo;
