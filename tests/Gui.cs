@@ -169,6 +169,12 @@ public sealed class Gui : IDisposable
         return got;
     }
 
+    public int Times(string command)
+    {
+        lock (Tx.Received)
+            return Tx.Received.Count(c => c == command);
+    }
+
     public Series Series(string chart, string series)
     {
         return Get<Chart>(chart).Series[series];

@@ -80,6 +80,11 @@ public class LoggingAndSpectrumTests
             Assert.StartsWith("5.9,121,", first[1]);
             Assert.EndsWith(",55040.0000,12030.0000,10.0,50.0,8,1,11.8,0,000000.0,", first[1]);
             Assert.Contains(",55041.0000,12030.0000,10.0,50.0,8,1,11.8,", second[1]);
+
+            gui.Click("btnGetLogSize");
+            Gui.Until(() => gui.Times("$LOGZ") == 2);
+            Thread.Sleep(300);
+            Assert.Equal(1, gui.Times("$FLAS"));
         }
     }
 

@@ -1113,6 +1113,7 @@ namespace MelreNor
                             logLineExpected = lines;
                             if (gettingNewLog == 1)
                             {
+                                gettingNewLog = 0;
                                 serialPort1.Write("$FLAS");
                             }
                         }
