@@ -10,8 +10,9 @@ dotnet build TxStandIn -nologo -v q
 mkdir -p bin
 gcc -shared -fPIC -O2 -o bin/pty_shim.so pty_shim.c -ldl
 export LD_PRELOAD=$PWD/bin/pty_shim.so
+rm -f /dev/ttyUSB0 /tmp/dalteno-tx
 socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link=/tmp/dalteno-tx &
-trap 'kill $(jobs -p) 2>/dev/null' EXIT
+trap 'kill $(jobs -p) 2>/dev/null; rm -f /dev/ttyUSB0 /tmp/dalteno-tx' EXIT
 while [ ! -e /tmp/dalteno-tx ] || [ ! -e /dev/ttyUSB0 ]; do sleep 0.1; done
 mono TxStandIn/bin/Debug/net48/TxStandIn.exe /tmp/dalteno-tx "$@" &
 if [ -z "$DISPLAY" ]; then run="xvfb-run -a"; fi

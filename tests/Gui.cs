@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -130,23 +131,43 @@ public sealed class Gui : IDisposable
         Do(() => Get<ComboBox>(name).SelectedIndex = Get<ComboBox>(name).FindStringExact(item));
     }
 
-    // After the first tick of the window's timer, choose the port, Connect, and wait for the config the TX answers with
+    // After the first tick of the window's timer, choose the port, Connect, and let the GUI take in the
+    // configs the TX answers its two $GetC with
     public void Connect()
     {
         Until(() => Form.Text.StartsWith("TX disconnected"));
         Do(() => Get<ComboBox>("SerialPortCombo").Text = "/dev/ttyUSB0");
         Click("SerialConnect");
-        Until(() => Text("IdSel") != "");
+        Until(() => Times("$GetC") == 2 && Text("IdSel") != "");
+        Thread.Sleep(200);
+    }
+
+    // Does what opens a modal dialog, and returns the dialog once it shows
+    static Form Modal(Action action)
+    {
+        ui.BeginInvoke(action);
+        Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal));
+        return Do(() => Application.OpenForms.Cast<Form>().First(f => f.Modal));
+    }
+
+    // Does what shows a message box, reads the message and closes the box
+    public static string Message(Action action)
+    {
+        Form box = Modal(action);
+        return Do(() =>
+        {
+            string message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Close();
+            return message;
+        });
     }
 
     // Clicks a button that opens the save dialog, then types the path into the dialog and saves, as a user does
     public void ClickAndSaveAs(string button, string path)
     {
-        ui.BeginInvoke(new Action(() => Get<Button>(button).PerformClick()));
-        Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal));
+        Control[] dialog = Descendants(Modal(() => Click(button))).ToArray();
         Do(() =>
         {
-            Control[] dialog = Descendants(Application.OpenForms.Cast<Form>().First(f => f.Modal)).ToArray();
             dialog.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
             dialog.OfType<Button>().First(b => b.Text == "Save").PerformClick();
         });

@@ -30,6 +30,8 @@ public class MainWindowTests
             Assert.Equal("Approx data:  Rate: 52.0 Hz    Radio modem: Uplink 364.0 bytes/sec    Downlink 2340.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
             Gui.Do(() => gui.Get<CheckBox>("useBidirCheck").Checked = false);
             Assert.Equal("Approx data:  Rate: 180.0 Hz    Radio modem: Uplink 1260.0 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
+            Assert.StartsWith("Please note, using less than 8 channels", Gui.Message(() => gui.Select("channelsTransmitted", "6")));
+            Assert.Equal("Approx data:  Rate: 284.0 Hz    Radio modem: Uplink 852.0 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
         }
     }
 
@@ -85,10 +87,11 @@ public class MainWindowTests
     }
 
     [Fact]
-    public void ExitClosesTheWindow()
+    public void AboutShowsTheVersionAndExitCloses()
     {
         using (Gui gui = new Gui())
         {
+            Assert.Equal("DalteNo Advanced TX GUI - v. 2.9", Gui.Message(() => gui.Menu("aboutToolStripMenuItem")));
             gui.Menu("exitToolStripMenuItem");
             Gui.Until(() => gui.Form.IsDisposed);
         }

@@ -116,7 +116,6 @@ public class SerialJobsTests
         {
             gui.Connect();
             gui.Tab("RemoteConfig");
-            gui.Click("btnRequestSettings");
             Gui.Until(() => gui.Text("lblRemoteMixRec") == "Settings received from receiver");
             Assert.Equal("1050", gui.Text("FlightVoltageAlarmLimit"));
 

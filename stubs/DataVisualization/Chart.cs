@@ -181,6 +181,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             foreach (Series series in Series)
             {
                 int axis = (int)series.YAxisType;
+                if (series.ChartType == SeriesChartType.Column)
+                {
+                    yLow[axis] = Math.Min(yLow[axis], 0);
+                    yHigh[axis] = Math.Max(yHigh[axis], 0);
+                }
                 foreach (DataPoint point in series.Points)
                 {
                     xLow = Math.Min(xLow, point.XValue);

@@ -38,10 +38,11 @@ namespace TxStandIn
         int liveCount;
         DateTime lastCommand = DateTime.MinValue;
         DateTime nextFrame = DateTime.MinValue;
-        DateTime lastLive = DateTime.MinValue;
+        DateTime lastSend = DateTime.MinValue;
         volatile bool stopped;
 
         public bool Live = true;
+        // Each command as it came, once answered
         public readonly List<string> Received = new List<string>();
 
         public Tx(string portName)
@@ -116,9 +117,12 @@ namespace TxStandIn
                 yield return (int)(value >> (8 * i)) & 255;
         }
 
+        // The GUI parses one frame from the start of each read: frames go out 30 ms apart at least
         public void Send(byte[] frame)
         {
+            Thread.Sleep(Math.Max(0, 30 - (int)(DateTime.Now - lastSend).TotalMilliseconds));
             port.Write(frame, 0, frame.Length);
+            lastSend = DateTime.Now;
         }
 
         bool TakeCommand()
@@ -137,13 +141,11 @@ namespace TxStandIn
                 return false;
             int[] data = input.GetRange(5, payloads[name]).Select(b => (int)b).ToArray();
             input.RemoveRange(0, 5 + payloads[name]);
-            lock (Received)
-                Received.Add("$" + name + new string(data.Select(b => (char)b).ToArray()));
             Console.WriteLine("TX got $" + name + (data.Length > 0 ? " + " + string.Join(",", data) : ""));
-            // A reply right behind a live frame would reach the GUI in the same read, and be lost there
-            Thread.Sleep(Math.Max(0, 30 - (int)(DateTime.Now - lastLive).TotalMilliseconds));
             lastCommand = DateTime.Now;
             Answer(name, data);
+            lock (Received)
+                Received.Add("$" + name + new string(data.Select(b => (char)b).ToArray()));
             return true;
         }
 
@@ -278,7 +280,6 @@ namespace TxStandIn
         {
             if (!scanning && (!Live || lastCommand == DateTime.MinValue))
                 return;
-            lastLive = DateTime.Now;
             if (scanning)
             {
                 Send(Frame("SPEE", new[] { scanBlock }.Concat(Enumerable.Range(scanBlock * 20, 20).Select(bin =>
