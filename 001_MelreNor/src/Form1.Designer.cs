@@ -1017,6 +1017,7 @@ namespace MelreNor
             this.label92.Location = new System.Drawing.Point(8, 227);
             this.label92.Name = "label92";
             this.label92.Text = "Input 1 type";
+            this.label92.Click += new System.EventHandler(this.label92_Click);
             // 
             // Input1TypeSel
             // 
