@@ -23,6 +23,9 @@ namespace TxStandIn
             { "DEFL", 0 }, { "LOEN", 0 }, { "LODI", 0 }, { "REST", 0 }, { "BIND", 0 }, { "REBO", 0 }, { "BAUD", 1 }, { "SPRE", 1 }
         };
 
+        // Receiver outputs Channel 1-8, failsafe Normal, voltage limit 1050 (as /100, %100)
+        static readonly int[] factoryReceiver = { 0, 1, 2, 3, 4, 5, 6, 7, 0, 10, 50 };
+
         readonly SerialPort port;
         readonly Random random = new Random(1);
         readonly List<byte> input = new List<byte>();
@@ -102,7 +105,7 @@ namespace TxStandIn
                     57, 60, 0, 0, 2, 16, 0, 1, 0, 0, 1, 0, 1
                 }.Concat(("Model " + (m + 1)).PadRight(10).Select(c => (int)c)).Concat(new[] { 0 }).ToArray();
             }
-            Array.Copy(new[] { 0, 1, 2, 3, 4, 5, 6, 7, 0, 10, 50 }, receiver, 11);
+            Array.Copy(factoryReceiver, receiver, 11);
             Array.Clear(packages, 0, 20);
         }
 
@@ -185,7 +188,7 @@ namespace TxStandIn
                     Array.Copy(data, receiver, 11);
                     break;
                 case "MIRE":
-                    Array.Copy(new[] { 0, 1, 2, 3, 4, 5, 6, 7, 0, 10, 50 }, receiver, 11);
+                    Array.Copy(factoryReceiver, receiver, 11);
                     break;
                 case "REPP":
                     if (data[0] == 'C')
