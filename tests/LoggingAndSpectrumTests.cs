@@ -33,7 +33,7 @@ public class LoggingAndSpectrumTests
             Assert.Equal(427.5, Gui.Do(() => gui.Series("chart2", "Series1").Points[5].XValue));
 
             gui.Click("specSetRef");
-            Assert.Equal(gui.Values("chart2", "Series2").Skip(1), gui.Values("chart2", "Series5"));
+            Assert.Equal(gui.Values("chart2", "Series2"), gui.Values("chart2", "Series5"));
             string image = Path.Combine(Path.GetTempPath(), "dalteno-scan-test.png");
             File.Delete(image);
             gui.ClickAndSaveAs("specSaveImage", image);
@@ -51,6 +51,12 @@ public class LoggingAndSpectrumTests
             gui.Tx.Send(Tx.Frame("RSSI", new[] { 60 }.Concat(Enumerable.Repeat(100, 12)).Concat(new[] { 77 })));
             Gui.Until(() => gui.Values("chart1", "Series1")[1] == 77);
             Assert.Equal(12.0, gui.Values("chart1", "Series2")[1]);
+            // A frame that comes in two reads
+            byte[] frame = Tx.Frame("RSSI", new[] { 70 }.Concat(Enumerable.Repeat(100, 12)).Concat(new[] { 66 }));
+            gui.Tx.Send(frame.Take(9).ToArray());
+            gui.Tx.Send(frame.Skip(9).ToArray());
+            Gui.Until(() => gui.Values("chart1", "Series1")[2] == 66);
+            Assert.Equal(14.0, gui.Values("chart1", "Series2")[2]);
             Gui.Do(() => gui.Get<CheckBox>("plotRssiCheckBox").Checked = false);
             Gui.Until(() => gui.Values("chart1", "Series1").Length == 0);
             Assert.Equal(100, gui.Values("chart1", "Series2").Length);

@@ -27,11 +27,11 @@ public class MainWindowTests
             gui.Select("uplinkBaud", "Fastest update-rate");
             Assert.Equal("Approx data:  Rate: 100.0 Hz    Radio modem: Uplink 700.0 bytes/sec    Downlink 1100.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
             gui.Select("bidirBandwidthSel", "High");
-            Assert.Equal("Approx data:  Rate: 52.0 Hz    Radio modem: Uplink 364.0 bytes/sec    Downlink 2340.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
+            Assert.Equal("Approx data:  Rate: 54.1 Hz    Radio modem: Uplink 378.4 bytes/sec    Downlink 2432.4 bytes/sec", gui.Text("rfTimingCalcLbl"));
             Gui.Do(() => gui.Get<CheckBox>("useBidirCheck").Checked = false);
-            Assert.Equal("Approx data:  Rate: 180.0 Hz    Radio modem: Uplink 1260.0 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
+            Assert.Equal("Approx data:  Rate: 181.8 Hz    Radio modem: Uplink 1272.7 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
             Assert.StartsWith("Please note, using less than 8 channels", Gui.Message(() => gui.Select("channelsTransmitted", "6")));
-            Assert.Equal("Approx data:  Rate: 284.0 Hz    Radio modem: Uplink 852.0 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
+            Assert.Equal("Approx data:  Rate: 285.7 Hz    Radio modem: Uplink 857.1 bytes/sec    Downlink 0.0 bytes/sec", gui.Text("rfTimingCalcLbl"));
         }
     }
 

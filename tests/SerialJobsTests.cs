@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using TxStandIn;
@@ -35,7 +36,12 @@ public class SerialJobsTests
     {
         using (Gui gui = new Gui(withTx: true))
         {
+            // The TX's replies reach the controls on the thread that owns them
+            int uiThread = Gui.Do(() => Thread.CurrentThread.ManagedThreadId);
+            int offUiThread = 0;
+            Gui.Do(() => gui.Get<ComboBox>("IdSel").TextChanged += delegate { if (Thread.CurrentThread.ManagedThreadId != uiThread) offUiThread++; });
             gui.Connect();
+            Assert.Equal(0, offUiThread);
             Assert.Equal("Model 1   ", gui.Text("ModelNameInput"));
             Assert.Equal(new[] { "Advanced", "12", "Normal", "9600", "Low", "Switch 1", "Input 1 ch 12", "100 mW", "800 mW" },
                 new[] { "rfProtocolSel", "channelsTransmitted", "uplinkBaud", "downlinkBaud", "bidirBandwidthSel", "powerSwitchSel", "Ch12OutSel", "lowPowerSel", "highPowerSel" }.Select(gui.Text));
@@ -114,6 +120,12 @@ public class SerialJobsTests
     {
         using (Gui gui = new Gui(withTx: true))
         {
+            // Disconnected, the buttons send nothing and the window goes on
+            gui.Tab("RemoteConfig");
+            gui.Click("btnRequestSettings");
+            gui.Click("btnMicroRxSaveSettings");
+            gui.Click("commandResetReceiver");
+            gui.Tab("MainSetup");
             gui.Connect();
             gui.Tab("RemoteConfig");
             Gui.Until(() => gui.Text("lblRemoteMixRec") == "Settings received from receiver");
@@ -189,6 +201,7 @@ public class SerialJobsTests
     {
         using (Gui gui = new Gui(withTx: true))
         {
+            gui.Menu("loadModel2ToolStripMenuItem");
             gui.Connect();
             gui.Click("btnBind");
             gui.Got("$BIND");

@@ -16,14 +16,18 @@ namespace MelreNor
     {
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                // .NET raises this event on a worker thread: the reply is handled on the thread that owns the controls
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             if (serialPort1.IsOpen)
             {
                 if (autoSearchForCom == 0)
                 {
                     if (serialPort1.BytesToRead > 0)
                     {
-                        serialindex = 0;
-
                         while (serialPort1.BytesToRead > 0)
                         {
                             byte recByte;
@@ -34,6 +38,12 @@ namespace MelreNor
                         String receivedString;
 
                         receivedString = Convert.ToString((char)serialArray[0]) + ((char)serialArray[1]).ToString() + ((char)serialArray[2]).ToString() + ((char)serialArray[3]).ToString();
+
+                        if (serialindex < FrameLength(receivedString))
+                        {
+                            return; // the rest of the frame comes with a later event
+                        }
+                        serialindex = 0;
 
                         if (receivedString == "LOGG")
                         {
@@ -1142,6 +1152,36 @@ namespace MelreNor
                 }
             }
 
+        }
+
+        // The length of a frame as serialPort1_DataReceived reads it; other frames are their 4 letters
+        private int FrameLength(string frame)
+        {
+            switch (frame)
+            {
+                case "LOGG":
+                    return 132;
+                case "SPER":
+                case "ADAN":
+                    return 104;
+                case "SPEE":
+                case "BIPA":
+                    return 25;
+                case "REPP":
+                    return serialArray[4] == 67 ? 5 : 45;
+                case "CONF":
+                    return 65;
+                case "RSSI":
+                    return 18;
+                case "MIRQ":
+                    return 15;
+                case "SDIN":
+                    return 60;
+                case "LOGZ":
+                    return 7;
+                default:
+                    return 4;
+            }
         }
     }
 }

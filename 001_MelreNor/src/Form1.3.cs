@@ -100,7 +100,7 @@ namespace MelreNor
             SpecPlotMax.Checked = false;
             chart2.Series["Series5"].Points.Clear();
 
-            for (int i = 1; i < 100; i++)
+            for (int i = 0; i < 100; i++)
             {
                 rssiReference[i] = rssiAverageSum[i];
                 chart2.Series["Series5"].Points.AddXY(427 + i * 0.1, rssiReference[i] + rssiOffsetValue
@@ -246,14 +246,16 @@ namespace MelreNor
             char voltLim2 = (char)System.Convert.ToByte(System.Convert.ToInt32(FlightVoltageAlarmLimit.Text) % 100);
             mixS += voltLim;
             mixS += voltLim2;
-            serialPort1.Write("$MICO" + mixS
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MICO" + mixS
             );
         }
 
         private void commandResetReceiver_Click(object sender, EventArgs e)
         {
             string tmp = "";
-            serialPort1.Write("$MIRE" + tmp);
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MIRE" + tmp);
         }
 
 
@@ -330,7 +332,8 @@ namespace MelreNor
 
         private void btnRequestSettings_Click(object sender, EventArgs e)
         {
-            serialPort1.Write("$MIRQ");
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MIRQ");
         }
 
         private void RemoteConfig_Click(object sender, EventArgs e)
@@ -1038,17 +1041,20 @@ namespace MelreNor
 
         private void loadModel1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            serialPort1.Write("$MOLO" + System.Convert.ToChar(0));
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MOLO" + System.Convert.ToChar(0));
         }
 
         private void loadModel2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            serialPort1.Write("$MOLO" + System.Convert.ToChar(1));
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MOLO" + System.Convert.ToChar(1));
         }
 
         private void loadModel3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            serialPort1.Write("$MOLO" + System.Convert.ToChar(2));
+            if (serialPort1.IsOpen)
+                serialPort1.Write("$MOLO" + System.Convert.ToChar(2));
         }
 
         private void SerialPassthrough_Click(object sender, EventArgs e)

@@ -438,7 +438,7 @@ public partial class Form1: Form
             bidirBwidthMs = 0;
         }
         int hopTime = uplinkTime + downlinkTime;
-        double updateFreq = 1000000 / hopTime;
+        double updateFreq = 1000000.0 / hopTime;
 
         switch(uplinkBaud.Text)
         {
@@ -496,12 +496,14 @@ public partial class Form1: Form
             {
                 serialPort1.BaudRate = SerialSpeed;
                 serialPort1.PortName = SerialPortCombo.Text;
+                serialindex = 0;
                 serialPort1.Open();
                 serialPort1.WriteLine("$GetC");
                 serialPort1.WriteLine("$GetC");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Serial-port could not be opened\n" + ex.Message);
             }
         }
         else
@@ -663,6 +665,7 @@ public partial class Form1: Form
                                 nfi.NumberDecimalSeparator = ".";
                                 this.Text = "TX connected - DalteNo advanced TX GUI - v. " + firmwareVersionVar.ToString("0.0", nfi);
                                 justConnected = 1;
+                                serialindex = 0;
                             }
                         }
                     }

@@ -1,9 +1,11 @@
 // Stand-in for .NET's SerialPort.DataReceived event, which Mono 6.8 never raises (its internal
-// OnDataReceived exists and nothing calls it). On the UI thread, every 10 ms, it raises the event,
-// as .NET does when bytes arrive, for each open SerialPort of each open form that has bytes waiting.
+// OnDataReceived exists and nothing calls it). Every 10 ms it looks, on the UI thread, at each open
+// SerialPort of each open form, and while bytes wait there raises the event on a thread-pool thread,
+// as .NET does when bytes arrive.
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Launcher
@@ -17,7 +19,7 @@ namespace Launcher
         // Call on the UI thread, before or while its message loop runs
         public static void Start()
         {
-            Timer timer = new Timer { Interval = 10 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 10 };
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
@@ -26,7 +28,7 @@ namespace Launcher
                     {
                         SerialPort port = field.FieldType == typeof(SerialPort) ? (SerialPort)field.GetValue(form) : null;
                         if (port != null && port.IsOpen && port.BytesToRead > 0)
-                            raise.Invoke(port, new[] { eventArgs.Invoke(new object[] { SerialData.Chars }) });
+                            ThreadPool.QueueUserWorkItem(delegate { raise.Invoke(port, new[] { eventArgs.Invoke(new object[] { SerialData.Chars }) }); });
                     }
                 }
             };
