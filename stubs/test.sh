@@ -5,5 +5,5 @@ set -e
 cd "$(dirname "$0")"
 mkdir -p bin
 gcc -shared -fPIC -O2 -o bin/pty_shim.so pty_shim.c -ldl
-dotnet build ../002_LogfileViewer/example -nologo -v q
+dotnet build ../Logfile_Viewer/example -nologo -v q
 LD_PRELOAD=$PWD/bin/pty_shim.so xvfb-run -a dotnet test ../tests -nologo
