@@ -1,6 +1,6 @@
 // Stand-in for the DalteNo UHF transmitter (a device), for running the GUI where there is no TX.
 // It owns the TX end of a serial line (a pty from socat here) and answers each command the GUI
-// sends, in the frame layouts Form1.2.cs reads, from state it keeps: three model configs (saved
+// sends, in the frame layouts Form1.SerialReceive.cs reads, from state it keeps: three model configs (saved
 // with $SAVE, the layout saveAllSettings documents), the passthrough and remote receiver settings,
 // the link report counts, an SD log of flights. While idle it sends live RSSI and BIPA frames.
 // Usage: mono TxStandIn.exe PORT [--quiet]   (--quiet: no live frames)
