@@ -110,7 +110,7 @@ namespace MelreNor
 
         private void specSaveImage_Click(object sender, EventArgs e)
         {
-            saveFileDialog1.FileName = System.Convert.ToString("MicroRx_Scan");
+            saveFileDialog1.FileName = "MicroRx_Scan";
             saveFileDialog1.DefaultExt = ".png";
             saveFileDialog1.Filter = "MicroRx scan (.png)|*.png";
 
@@ -225,9 +225,7 @@ namespace MelreNor
                 MessageBox.Show("Remote configuration not compatible \nwith selected RF protocol settings");
                 return;
             }
-            string mixS = "";
-
-            mixS = GetMixValueNew();
+            string mixS = GetMixValueNew();
 
             switch (microRxFailSafe.Text)
             {
@@ -253,9 +251,8 @@ namespace MelreNor
 
         private void commandResetReceiver_Click(object sender, EventArgs e)
         {
-            string tmp = "";
             if (serialPort1.IsOpen)
-                serialPort1.Write("$MIRE" + tmp);
+                serialPort1.Write("$MIRE");
         }
 
 

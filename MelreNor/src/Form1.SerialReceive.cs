@@ -5,10 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Security.Cryptography.X509Certificates;
 using System.IO.Ports;
 using System.IO;
-using System.Runtime.Remoting.Contexts;
 
 namespace MelreNor
 {
@@ -94,11 +92,11 @@ namespace MelreNor
                                             dateStampdetNum++;
 
                                             int cbsum;
-                                            cbsum = Convert.ToInt32(serialArray[19 + loglines * 32]);
+                                            cbsum = serialArray[19 + loglines * 32];
                                             if (cbsum % 8 - cbsum % 4 > 0)
                                             {
-                                                timeStamp = Convert.ToInt32(serialArray[15 + loglines * 32]) * 256 * 256 * 256 + Convert.ToInt32(serialArray[16 + loglines * 32]) * 256 * 256 + Convert.ToInt32(serialArray[17 + loglines * 32]) * 256 + Convert.ToInt32(serialArray[18 + loglines * 32]);
-                                                dateStamp = Convert.ToInt32(serialArray[11 + loglines * 32]) * 256 * 256 * 256 + Convert.ToInt32(serialArray[12 + loglines * 32]) * 256 * 256 + Convert.ToInt32(serialArray[13 + loglines * 32]) * 256 + Convert.ToInt32(serialArray[14 + loglines * 32]);
+                                                timeStamp = serialArray[15 + loglines * 32] * 256 * 256 * 256 + serialArray[16 + loglines * 32] * 256 * 256 + serialArray[17 + loglines * 32] * 256 + serialArray[18 + loglines * 32];
+                                                dateStamp = serialArray[11 + loglines * 32] * 256 * 256 * 256 + serialArray[12 + loglines * 32] * 256 * 256 + serialArray[13 + loglines * 32] * 256 + serialArray[14 + loglines * 32];
 
                                                 if (timeStamp > 250000 || dateStamp > 330000)
                                                 {
@@ -118,7 +116,7 @@ namespace MelreNor
 
                                         // RSSI
                                         double revRssi;
-                                        revRssi = Convert.ToDouble(serialArray[5 + loglines * 32]) * 0.03912037037;
+                                        revRssi = serialArray[5 + loglines * 32] * 0.03912037037;
                                         logData = logData + revRssi.ToString("0.0", nfi) + ",";
 
                                         // 14 channels
@@ -150,15 +148,15 @@ namespace MelreNor
                                         // Speed and alt
                                         double gpsSpeed;
                                         double gpsAlt;
-                                        gpsSpeed = (serialArray[28 + loglines * 32] * 256 + serialArray[29 + loglines * 32]) / (double)10;
-                                        gpsAlt = (serialArray[30 + loglines * 32] * 256 + serialArray[31 + loglines * 32]) / (double)10;
+                                        gpsSpeed = (serialArray[28 + loglines * 32] * 256 + serialArray[29 + loglines * 32]) / 10.0;
+                                        gpsAlt = (serialArray[30 + loglines * 32] * 256 + serialArray[31 + loglines * 32]) / 10.0;
 
                                         int sats, fix;
                                         sats = serialArray[32 + loglines * 32];
                                         fix = serialArray[33 + loglines * 32];
 
                                         double voltage;
-                                        voltage = (serialArray[34 + loglines * 32] * 256 + serialArray[35 + loglines * 32]) / (double)10;
+                                        voltage = (serialArray[34 + loglines * 32] * 256 + serialArray[35 + loglines * 32]) / 10.0;
 
                                         logData = logData + gpsSpeed.ToString("0.0", nfi) + ",";
                                         logData = logData + gpsAlt.ToString("0.0", nfi) + ",";
@@ -203,7 +201,7 @@ namespace MelreNor
                             }
 
 
-                            int percent = Convert.ToInt32(((double)logLineCount / (double)logLineExpected) * 100);
+                            int percent = Convert.ToInt32(((double)logLineCount / logLineExpected) * 100);
                             if (percent > logfileLoadProg.Value)
                             {
                                 if (percent < 101)
@@ -227,7 +225,7 @@ namespace MelreNor
                         {
                             for (int spectrumPos = 0; spectrumPos < 100; spectrumPos++)
                             {
-                                SpectrumrssiArray[spectrumPos] = Convert.ToUInt16(serialArray[4 + spectrumPos]);
+                                SpectrumrssiArray[spectrumPos] = serialArray[4 + spectrumPos];
                             }
                             updateSpectrumGraph = 1;
                         }
@@ -237,7 +235,7 @@ namespace MelreNor
                             int spectrumBlock = serialArray[4];
                             for (int spectrumPos = 0; spectrumPos < 20; spectrumPos++)
                             {
-                                SpectrumrssiArray[spectrumPos + spectrumBlock * 20] = Convert.ToUInt16(serialArray[5 + spectrumPos]);
+                                SpectrumrssiArray[spectrumPos + spectrumBlock * 20] = serialArray[5 + spectrumPos];
                             }
                             if (spectrumBlock == 4)
                             {
@@ -253,8 +251,7 @@ namespace MelreNor
                                 ChartAdv.Series["Series1"].Points.Clear();
                                 for (int hop = 0; hop < 20; hop++)
                                 {
-                                    uint packages = Convert.ToUInt32(serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2]);
-                                    receivedPackages[hop] = Convert.ToInt32(packages);
+                                    receivedPackages[hop] = serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2];
                                 }
                                 if (serialPort1.IsOpen)
                                 {
@@ -265,8 +262,7 @@ namespace MelreNor
                             {
                                 for (int hop = 0; hop < 20; hop++)
                                 {
-                                    int offset = serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2] - 5000 + 700;
-                                    channelOffset[hop] = Convert.ToInt32(offset);
+                                    channelOffset[hop] = serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2] - 5000 + 700;
                                 }
                                 if (serialPort1.IsOpen)
                                 {
@@ -277,8 +273,7 @@ namespace MelreNor
                             {
                                 for (int hop = 0; hop < 20; hop++)
                                 {
-                                    double frequency = Convert.ToDouble(serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2]) / 100;
-                                    frequencyCh[hop] = frequency;
+                                    frequencyCh[hop] = Convert.ToDouble(serialArray[5 + hop * 2] * 256 + serialArray[6 + hop * 2]) / 100;
                                 }
 
                                 ChartAdv.Series["Series1"].Points.Clear();
@@ -332,7 +327,7 @@ namespace MelreNor
                         if (receivedString == "CONF")
                         {
                             IdSel.Text = Convert.ToString(((serialArray[4] ) * 256 + (serialArray[5])));
-                            if (Convert.ToInt32((serialArray[4]) * 256 + (serialArray[5])) == 321)
+                            if (serialArray[4] * 256 + serialArray[5] == 321)
                             {
                                 MessageBox.Show("Default ID used. It's highly recommended, \nto use a different ID.");
                                 IdSel.BackColor = System.Drawing.Color.Red;
@@ -343,22 +338,22 @@ namespace MelreNor
                             }
 
                             #region Interface config
-                            Ch1OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[6]));
-                            Ch2OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[7]));
-                            Ch3OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[8]));
-                            Ch4OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[9]));
+                            Ch1OutSel.Text = getPwmString_TX(serialArray[6]);
+                            Ch2OutSel.Text = getPwmString_TX(serialArray[7]);
+                            Ch3OutSel.Text = getPwmString_TX(serialArray[8]);
+                            Ch4OutSel.Text = getPwmString_TX(serialArray[9]);
 
-                            Ch5OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[10]));
-                            Ch6OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[11]));
-                            Ch7OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[12]));
-                            Ch8OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[13]));
+                            Ch5OutSel.Text = getPwmString_TX(serialArray[10]);
+                            Ch6OutSel.Text = getPwmString_TX(serialArray[11]);
+                            Ch7OutSel.Text = getPwmString_TX(serialArray[12]);
+                            Ch8OutSel.Text = getPwmString_TX(serialArray[13]);
 
-                            Ch9OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[14]));
-                            Ch10OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[15]));
-                            Ch11OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[16]));
-                            Ch12OutSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[17]));
+                            Ch9OutSel.Text = getPwmString_TX(serialArray[14]);
+                            Ch10OutSel.Text = getPwmString_TX(serialArray[15]);
+                            Ch11OutSel.Text = getPwmString_TX(serialArray[16]);
+                            Ch12OutSel.Text = getPwmString_TX(serialArray[17]);
 
-                            powerSwitchSel.Text = getPwmString_TX(Convert.ToInt32(serialArray[18]));
+                            powerSwitchSel.Text = getPwmString_TX(serialArray[18]);
 
 
 
@@ -477,20 +472,20 @@ namespace MelreNor
 
                             #region Power
                             int AdcValue;
-                            AdcValue = Convert.ToInt32(serialArray[19]) * 100 + Convert.ToInt32(serialArray[20]);
+                            AdcValue = serialArray[19] * 100 + serialArray[20];
                             lowPowerSel.Text = PowerStringFromAdcValue(AdcValue);
 
-                            AdcValue = Convert.ToInt32(serialArray[21]) * 100 + Convert.ToInt32(serialArray[22]);
+                            AdcValue = serialArray[21] * 100 + serialArray[22];
                             medPowerSel.Text = PowerStringFromAdcValue(AdcValue);
 
-                            AdcValue = Convert.ToInt32(serialArray[23]) * 100 + Convert.ToInt32(serialArray[24]);
+                            AdcValue = serialArray[23] * 100 + serialArray[24];
                             highPowerSel.Text = PowerStringFromAdcValue(AdcValue);
 
 
                             #endregion
-                            firmwareId = Convert.ToInt32(serialArray[25]) + Convert.ToInt32(serialArray[26])*256;
+                            firmwareId = serialArray[25] + serialArray[26]*256;
                             int rfProt;
-                            rfProt = Convert.ToInt32(serialArray[27]);
+                            rfProt = serialArray[27];
                             switch (rfProt)
                             {
                                 case 1:
@@ -512,7 +507,7 @@ namespace MelreNor
                             channelsTransmitted.Text = Convert.ToString(serialArray[28]);
 
                             string baudRate_uplink;
-                            baudRate_uplink = Convert.ToString(Convert.ToInt32(serialArray[29] * 256) + Convert.ToInt32(serialArray[30]));
+                            baudRate_uplink = Convert.ToString(serialArray[29] * 256 + serialArray[30]);
                             switch (baudRate_uplink)
                             {
                                 case "1200":
@@ -537,14 +532,14 @@ namespace MelreNor
                             }
 
                             int baudRate_downlink;
-                            baudRate_downlink = Convert.ToInt32(serialArray[31] * 256) + Convert.ToInt32(serialArray[32]);
+                            baudRate_downlink = serialArray[31] * 256 + serialArray[32];
                             downlinkBaud.Text = Convert.ToString(baudRate_downlink);
 
-                            if (Convert.ToInt32(serialArray[33]) == 1)
+                            if (serialArray[33] == 1)
                             {
                                 RfSelBand.Text = "Normal";
                             }
-                            else if (Convert.ToInt32(serialArray[33]) == 0)
+                            else if (serialArray[33] == 0)
                             {
                                 RfSelBand.Text = "Wideband";
                             }
@@ -554,7 +549,7 @@ namespace MelreNor
                             }
 
                             int alarm34;
-                            alarm34 = Convert.ToInt32(serialArray[34]);
+                            alarm34 = serialArray[34];
                             if (alarm34 % 2 > 0)
                             {
                                 AlarmBindMode.Checked = true;
@@ -592,7 +587,7 @@ namespace MelreNor
                             }
 
                             int alarm353;
-                            alarm353 = Convert.ToInt32(serialArray[35]);
+                            alarm353 = serialArray[35];
                             if (alarm353 % 2 > 0)
                             {
                                 AlarmPpm.Checked = true;
@@ -630,24 +625,24 @@ namespace MelreNor
                             }
 
 
-                            TxVoltageAlarmLimit.Text= Convert.ToString(Convert.ToInt32(serialArray[36] * 256 + serialArray[37]));
-                            AlarmLowRssi.Text = Convert.ToString(Convert.ToInt32(serialArray[38] * 256 + serialArray[39]));
+                            TxVoltageAlarmLimit.Text= Convert.ToString(serialArray[36] * 256 + serialArray[37]);
+                            AlarmLowRssi.Text = Convert.ToString(serialArray[38] * 256 + serialArray[39]);
 
-                            dataModemBaud.Text = Convert.ToString(Convert.ToInt32(serialArray[40] * 256 + serialArray[41]) * 10);
+                            dataModemBaud.Text = Convert.ToString((serialArray[40] * 256 + serialArray[41]) * 10);
 
-                            if (Convert.ToInt32(serialArray[42]) == 1)
+                            if (serialArray[42] == 1)
                             {
                                 Input1TypeSel.Text = "u-PPM";
                             }
-                            else if (Convert.ToInt32(serialArray[42]) == 2)
+                            else if (serialArray[42] == 2)
                             {
                                 Input1TypeSel.Text = "S-bus";
                             }
-                            else if (Convert.ToInt32(serialArray[42]) == 3)
+                            else if (serialArray[42] == 3)
                             {
                                 Input1TypeSel.Text = "CRSF";
                             }
-                            else if (Convert.ToInt32(serialArray[42]) == 4)
+                            else if (serialArray[42] == 4)
                             {
                                 Input1TypeSel.Text = "u-PPM 14SG";
                             }
@@ -656,7 +651,7 @@ namespace MelreNor
                                 Input1TypeSel.Text = "PPM";
                             }
 
-                            if (Convert.ToInt32(serialArray[43]) == 1)
+                            if (serialArray[43] == 1)
                             {
                                 bluetoothOutput.Text = "Radio modem";
                             }
@@ -665,11 +660,11 @@ namespace MelreNor
                                 bluetoothOutput.Text = "DalteNo Mavlink";
                             }
 
-                            if (Convert.ToInt32(serialArray[44]) == 1)
+                            if (serialArray[44] == 1)
                             {
                                 expansionPortOutput.Text = "Radio modem";
                             }
-                            else if(Convert.ToInt32(serialArray[44]) == 2)
+                            else if(serialArray[44] == 2)
                             {
                                 expansionPortOutput.Text = "Taranis telemetry";
                             }
@@ -678,15 +673,15 @@ namespace MelreNor
                                 expansionPortOutput.Text = "DalteNo Mavlink";
                             }
 
-                            if (Convert.ToInt32(serialArray[45]) == 16)
+                            if (serialArray[45] == 16)
                             {
                                 bidirBandwidthSel.Text = "Low";
                             }
-                            else if (Convert.ToInt32(serialArray[45]) == 32)
+                            else if (serialArray[45] == 32)
                             {
                                 bidirBandwidthSel.Text = "Medium";
                             }
-                            else if (Convert.ToInt32(serialArray[45]) == 50)
+                            else if (serialArray[45] == 50)
                             {
                                 bidirBandwidthSel.Text = "High";
                             }
@@ -695,7 +690,7 @@ namespace MelreNor
                                 bidirBandwidthSel.Text = "Error..";
                             }
 
-                            if (Convert.ToInt32(serialArray[46]) == 1)
+                            if (serialArray[46] == 1)
                             {
                                 rfUseNarrowBand.Checked = true;
                             }
@@ -704,7 +699,7 @@ namespace MelreNor
                                 rfUseNarrowBand.Checked = false;
                             }
 
-                            if (Convert.ToInt32(serialArray[47]) == 1)
+                            if (serialArray[47] == 1)
                             {
                                 useBidirCheck.Checked = true;
                             }
@@ -713,11 +708,11 @@ namespace MelreNor
                                 useBidirCheck.Checked = false;
                             }
 
-                                if (Convert.ToInt32(serialArray[48]) == 1)
+                                if (serialArray[48] == 1)
                             {
                                 UsbProtocolSel.Text = "Radio modem";
                             }
-                            else if(Convert.ToInt32(serialArray[48]) == 2)
+                            else if(serialArray[48] == 2)
                             {
                                 UsbProtocolSel.Text = "DalteNo Mavlink";
                             }
@@ -726,7 +721,7 @@ namespace MelreNor
                                 UsbProtocolSel.Text = "GUI config";
                             }
 
-                            if (Convert.ToInt32(serialArray[49]) == 0)
+                            if (serialArray[49] == 0)
                             {
                                 UsbUseProtocolAsDef.Checked = false;
                             }
@@ -735,7 +730,7 @@ namespace MelreNor
                                 UsbUseProtocolAsDef.Checked = true;
                             }
 
-                            if (Convert.ToInt32(serialArray[50]) == 0)
+                            if (serialArray[50] == 0)
                             {
                                 bluetoothDetRxIdle.Checked = false;
                             }
@@ -744,7 +739,7 @@ namespace MelreNor
                                 bluetoothDetRxIdle.Checked = true;
                             }
 
-                            if (Convert.ToInt32(serialArray[51]) == 0)
+                            if (serialArray[51] == 0)
                             {
                                 AlarmAutoPower.Checked = false;
                             }
@@ -753,7 +748,7 @@ namespace MelreNor
                                 AlarmAutoPower.Checked = true;
                             }
 
-                            if(Convert.ToInt32(serialArray[52]) == 1)
+                            if(serialArray[52] == 1)
                             {
                                 useModelMemory.Checked = true;
                             }
@@ -773,7 +768,7 @@ namespace MelreNor
                             ModelNameInput.Text = modelName;
 
                             int hardwareModel;
-                            hardwareModel = Convert.ToInt32(serialArray[63]);
+                            hardwareModel = serialArray[63];
 
 
                             if (hardwareModel == 72)
@@ -789,8 +784,7 @@ namespace MelreNor
                                 this.Text = "TX connected - DalteNo advanced TX GUI - v. " + firmwareVersionVar.ToString("0.0", nfi);
                             }
 
-                            rfProt = Convert.ToInt32(serialArray[64]);
-                            if(rfProt == 0)
+                            if(serialArray[64] == 0)
                             {
                                 mavLinkEnableTxDecode.Checked = false;
                             }
@@ -803,10 +797,7 @@ namespace MelreNor
 
                             SerialOutBox.Text += "Config received \n";
 
-                            {
-                                double temp = firmwareId;
-                                firmwareVersion.Text = "Firmware v. " + (temp / 10).ToString("0.00");
-                            }
+                            firmwareVersion.Text = "Firmware v. " + (firmwareId / 10.0).ToString("0.00");
 
                             if (expectedFirmwareId != firmwareId)
                             {
@@ -824,8 +815,7 @@ namespace MelreNor
                                 }
 
 
-                                double temp = firmwareId;
-                                SerialOutBox.Text += "\nFirmware v. " + Convert.ToString(temp / 10) + "\n";
+                                SerialOutBox.Text += "\nFirmware v. " + Convert.ToString(firmwareId / 10.0) + "\n";
                             }
                             else
                             {
@@ -834,9 +824,7 @@ namespace MelreNor
                             }
 
                             #region BeaconConfig
-                            int tm41;
-                            tm41 = Convert.ToInt32(serialArray[36]);
-                            switch (tm41)
+                            switch (serialArray[36])
                             {
                                 case 0:
                                     BeaconMode.Text = "Unmodulated";
@@ -856,18 +844,18 @@ namespace MelreNor
 
                         if (receivedString == "BIPA")
                         {
-                            int Voltagevar = Convert.ToInt32(serialArray[4]);
+                            int Voltagevar = serialArray[4];
                             Int32 gpsLat;
                             Int32 gpsLong;
                             Int32 gpsSpeed;
                             Int32 gpsAlt;
                             Int32 gpsSat;
 
-                            gpsLat = Convert.ToInt32(serialArray[5]) * 256 * 256 * 256 + Convert.ToInt32(serialArray[6]) * 256 * 256 + Convert.ToInt32(serialArray[7]) * 256 + Convert.ToInt32(serialArray[8]);
-                            gpsLong = Convert.ToInt32(serialArray[9]) * 256 * 256 * 256 + Convert.ToInt32(serialArray[10]) * 256 * 256 + Convert.ToInt32(serialArray[11]) * 256 + Convert.ToInt32(serialArray[12]);
-                            gpsAlt = Convert.ToInt32(serialArray[13]) * 256 + Convert.ToInt32(serialArray[14]);
-                            gpsSpeed = Convert.ToInt32(serialArray[15]) * 256 + Convert.ToInt32(serialArray[16]);
-                            gpsSat = Convert.ToInt32(serialArray[17]);
+                            gpsLat = serialArray[5] * 256 * 256 * 256 + serialArray[6] * 256 * 256 + serialArray[7] * 256 + serialArray[8];
+                            gpsLong = serialArray[9] * 256 * 256 * 256 + serialArray[10] * 256 * 256 + serialArray[11] * 256 + serialArray[12];
+                            gpsAlt = serialArray[13] * 256 + serialArray[14];
+                            gpsSpeed = serialArray[15] * 256 + serialArray[16];
+                            gpsSat = serialArray[17];
 
 
                             Int32 headingVar;
@@ -876,12 +864,12 @@ namespace MelreNor
                             Int32 pitchVar;
                             Int32 yawVar;
 
-                            headingVar = Convert.ToInt32(serialArray[18]) * 256 + Convert.ToInt32(serialArray[19]);
-                            bvar = Convert.ToInt32(serialArray[20]) * 256 + Convert.ToInt32(serialArray[21]);
+                            headingVar = serialArray[18] * 256 + serialArray[19];
+                            bvar = serialArray[20] * 256 + serialArray[21];
 
-                            pitchVar = Convert.ToInt32(serialArray[22]) - 180;
-                            rollVar = Convert.ToInt32(serialArray[23]) - 180;
-                            yawVar = Convert.ToInt32(serialArray[24]) - 180;
+                            pitchVar = serialArray[22] - 180;
+                            rollVar = serialArray[23] - 180;
+                            yawVar = serialArray[24] - 180;
 
                             try
                             {
@@ -919,7 +907,7 @@ namespace MelreNor
 
                         if (receivedString == "RSSI")
                         {
-                            rssiValue = Convert.ToInt32(serialArray[17]);
+                            rssiValue = serialArray[17];
 
                             rssiArrayPos++;
 
@@ -934,21 +922,21 @@ namespace MelreNor
 
                             rssiArray[rssiArrayPos] = rssiValue;
 
-                            minVoltArray[minVoltArrayPos] = Convert.ToInt32(serialArray[4]) * 2;
-                            pwmIndiCh1.Value = (int)(Convert.ToInt32(serialArray[5]) * 0.39);
-                            pwmIndiCh2.Value = (int)(Convert.ToInt32(serialArray[6]) * 0.39);
-                            pwmIndiCh3.Value = (int)(Convert.ToInt32(serialArray[7]) * 0.39);
-                            pwmIndiCh4.Value = (int)(Convert.ToInt32(serialArray[8]) * 0.39);
+                            minVoltArray[minVoltArrayPos] = serialArray[4] * 2;
+                            pwmIndiCh1.Value = (int)(serialArray[5] * 0.39);
+                            pwmIndiCh2.Value = (int)(serialArray[6] * 0.39);
+                            pwmIndiCh3.Value = (int)(serialArray[7] * 0.39);
+                            pwmIndiCh4.Value = (int)(serialArray[8] * 0.39);
 
-                            pwmIndiCh5.Value = (int)(Convert.ToInt32(serialArray[9]) * 0.39);
-                            pwmIndiCh6.Value = (int)(Convert.ToInt32(serialArray[10]) * 0.39);
-                            pwmIndiCh7.Value = (int)(Convert.ToInt32(serialArray[11]) * 0.39);
-                            pwmIndiCh8.Value = (int)(Convert.ToInt32(serialArray[12]) * 0.39);
+                            pwmIndiCh5.Value = (int)(serialArray[9] * 0.39);
+                            pwmIndiCh6.Value = (int)(serialArray[10] * 0.39);
+                            pwmIndiCh7.Value = (int)(serialArray[11] * 0.39);
+                            pwmIndiCh8.Value = (int)(serialArray[12] * 0.39);
 
-                            pwmIndiCh9.Value = (int)(Convert.ToInt32(serialArray[13]) * 0.39);
-                            pwmIndiCh10.Value = (int)(Convert.ToInt32(serialArray[14]) * 0.39);
-                            pwmIndiCh11.Value = (int)(Convert.ToInt32(serialArray[15]) * 0.39);
-                            pwmIndiCh12.Value = (int)(Convert.ToInt32(serialArray[16]) * 0.39);
+                            pwmIndiCh9.Value = (int)(serialArray[13] * 0.39);
+                            pwmIndiCh10.Value = (int)(serialArray[14] * 0.39);
+                            pwmIndiCh11.Value = (int)(serialArray[15] * 0.39);
+                            pwmIndiCh12.Value = (int)(serialArray[16] * 0.39);
 
                             dataOut.Text = Convert.ToString(rssiValue)+" %";
 
@@ -975,8 +963,8 @@ namespace MelreNor
                             chart4.Series["Series1"].Points.Clear();
                             for (int i = 0; i < 100; i++)
                             {
-                                int tempValue = Convert.ToInt32(serialArray[i + 4]);
-                                chart4.Series["Series1"].Points.AddXY(410 + i * 0.5, (Convert.ToInt32(serialArray[i + 4]) - 100));
+                                int tempValue = serialArray[i + 4];
+                                chart4.Series["Series1"].Points.AddXY(410 + i * 0.5, (serialArray[i + 4] - 100));
                                 if (tempValue > MaxValue)
                                 {
                                     MaxValue = tempValue;
@@ -1008,19 +996,19 @@ namespace MelreNor
                         }
                         if (receivedString == "MIRQ")
                         {
-                            microRxCh1Out.Text = getPwmString(Convert.ToInt32(serialArray[4]));
-                            microRxCh2Out.Text = getPwmString(Convert.ToInt32(serialArray[5]));
-                            microRxCh3Out.Text = getPwmString(Convert.ToInt32(serialArray[6]));
-                            microRxCh4Out.Text = getPwmString(Convert.ToInt32(serialArray[7]));
+                            microRxCh1Out.Text = getPwmString(serialArray[4]);
+                            microRxCh2Out.Text = getPwmString(serialArray[5]);
+                            microRxCh3Out.Text = getPwmString(serialArray[6]);
+                            microRxCh4Out.Text = getPwmString(serialArray[7]);
 
-                            microRxCh5Out.Text = getPwmString(Convert.ToInt32(serialArray[8]));
-                            microRxCh6Out.Text = getPwmString(Convert.ToInt32(serialArray[9]));
-                            microRxCh7Out.Text = getPwmString(Convert.ToInt32(serialArray[10]));
-                            microRxCh8Out.Text = getPwmString(Convert.ToInt32(serialArray[11]));
+                            microRxCh5Out.Text = getPwmString(serialArray[8]);
+                            microRxCh6Out.Text = getPwmString(serialArray[9]);
+                            microRxCh7Out.Text = getPwmString(serialArray[10]);
+                            microRxCh8Out.Text = getPwmString(serialArray[11]);
 
                             int failsafeInt;
 
-                            failsafeInt = Convert.ToInt32(serialArray[12]);
+                            failsafeInt = serialArray[12];
                             switch (failsafeInt)
                             {
                                 case 0:
@@ -1034,7 +1022,7 @@ namespace MelreNor
                                     break;
                             }
 
-                            FlightVoltageAlarmLimit.Text = Convert.ToString(Convert.ToInt32((serialArray[13]*100)+serialArray[14]));
+                            FlightVoltageAlarmLimit.Text = Convert.ToString((serialArray[13]*100)+serialArray[14]);
 
                             lblRemoteMixRec.Text = "Settings received from receiver";
                             lblRemoteMixRec.ForeColor = Color.Green;
@@ -1101,7 +1089,7 @@ namespace MelreNor
                         // SD-LOGZ
                         if (receivedString == "LOGZ")
                         {
-                            Int32 logLength = Convert.ToInt32(serialArray[4]) * 256 * 256 + Convert.ToInt32(serialArray[5]) * 256 + Convert.ToInt32(serialArray[6]);
+                            Int32 logLength = serialArray[4] * 256 * 256 + serialArray[5] * 256 + serialArray[6];
 
                             logLength = logLength - 65280;
 
@@ -1115,8 +1103,8 @@ namespace MelreNor
 
 
                             Int32 logFiltered = Convert.ToInt32(logLength / 32 * 0.003862564564);
-                            Int32 logMin = Convert.ToInt32(logFiltered / 60);
-                            Int32 logSec = Convert.ToInt32(logFiltered % 60);
+                            Int32 logMin = logFiltered / 60;
+                            Int32 logSec = logFiltered % 60;
                             SerialOutBox.Text += "Transfer time: " + Convert.ToString(logMin) + " min " + Convert.ToString(logSec) + " sec \n";
                             logTxtBox.Text += "Transfer time: " + Convert.ToString(logMin) + " min " + Convert.ToString(logSec) + " sec \n";
 

@@ -455,7 +455,6 @@ public partial class Form1: Form
                 break;
 
             case "Normal":
-                updateFreq = updateFreq;
                 break;
 
             case "Faster update-rate":
@@ -467,7 +466,6 @@ public partial class Form1: Form
                 break;
 
             default:
-                updateFreq = updateFreq;
                 break;
         }
 
