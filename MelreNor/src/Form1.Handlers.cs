@@ -376,28 +376,28 @@ namespace MelreNor
             if (serialPort1.IsOpen)
             {
                 string SendStr = "";
-                int temp;
-                int temp2;
-                int temp3;
-                int temp4;
+                int baud;
+                int thousands;
+                int hundreds;
+                int tens;
 
-                temp = System.Convert.ToInt32(dataModemBaud.Text);
-                temp2 = temp / 1000;
-                temp3 = ((temp % 1000) / 100);
-                temp %= 1000;
-                temp4 = ((temp % 100) / 10);
-                SendStr += System.Convert.ToChar(temp2);
-                SendStr += System.Convert.ToChar(temp3);
-                SendStr += System.Convert.ToChar(temp4);
+                baud = System.Convert.ToInt32(dataModemBaud.Text);
+                thousands = baud / 1000;
+                hundreds = ((baud % 1000) / 100);
+                baud %= 1000;
+                tens = ((baud % 100) / 10);
+                SendStr += System.Convert.ToChar(thousands);
+                SendStr += System.Convert.ToChar(hundreds);
+                SendStr += System.Convert.ToChar(tens);
 
-                temp = System.Convert.ToInt32(telemetryOutBaud.Text);
-                temp2 = temp / 1000;
-                temp3 = ((temp % 1000) / 100);
-                temp %= 1000;
-                temp4 = ((temp % 100) / 10);
-                SendStr += System.Convert.ToChar(temp2);
-                SendStr += System.Convert.ToChar(temp3);
-                SendStr += System.Convert.ToChar(temp4);
+                baud = System.Convert.ToInt32(telemetryOutBaud.Text);
+                thousands = baud / 1000;
+                hundreds = ((baud % 1000) / 100);
+                baud %= 1000;
+                tens = ((baud % 100) / 10);
+                SendStr += System.Convert.ToChar(thousands);
+                SendStr += System.Convert.ToChar(hundreds);
+                SendStr += System.Convert.ToChar(tens);
 
 
 

@@ -62,10 +62,10 @@ namespace MelreNor
                                             fileNumber++;
                                             startedOnNewLogfile = 0;
 
-                                            string cc1 = filenameOriginal;
+                                            string baseName = filenameOriginal;
                                             // Remove last 4 characters
-                                            cc1 = cc1.Remove(cc1.Length - 4);
-                                            filename = cc1 + Convert.ToString(fileNumber) + ".csv";
+                                            baseName = baseName.Remove(baseName.Length - 4);
+                                            filename = baseName + Convert.ToString(fileNumber) + ".csv";
                                             System.IO.File.WriteAllLines(filename, testString, System.Text.Encoding.UTF8);
 
                                             newLogLineCount = 0;
@@ -130,20 +130,20 @@ namespace MelreNor
                                         int latValue;
                                         latValue = serialArray[20 + loglines * 32] * 256 * 256 * 256 + serialArray[21 + loglines * 32] * 256 * 256 + serialArray[22 + loglines * 32] * 256 + serialArray[23 + loglines * 32];
                                         int latMinutes = latValue / 10000;
-                                        int NofLat = latValue % 10000;
+                                        int latDecimals = latValue % 10000;
 
                                         int lngValue;
                                         lngValue = serialArray[24 + loglines * 32] * 256 * 256 * 256 + serialArray[25 + loglines * 32] * 256 * 256 + serialArray[26 + loglines * 32] * 256 + serialArray[27 + loglines * 32];
                                         int lngMinutes = lngValue / 10000;
-                                        int NofLng = lngValue % 10000;
+                                        int lngDecimals = lngValue % 10000;
 
                                         int latDegValue;
                                         int lngDegValue;
                                         latDegValue = latMinutes / 600 * 1000 + (latMinutes % 600) / 60 * 100 + (latMinutes % 600) % 60;
                                         lngDegValue = lngMinutes / 600 * 1000 + (lngMinutes % 600) / 60 * 100 + (lngMinutes % 600) % 60;
 
-                                        logData = logData + Convert.ToString(latDegValue) + "." + NofLat.ToString("0000") + ",";
-                                        logData = logData + Convert.ToString(lngDegValue) + "." + NofLng.ToString("0000") + ",";
+                                        logData = logData + Convert.ToString(latDegValue) + "." + latDecimals.ToString("0000") + ",";
+                                        logData = logData + Convert.ToString(lngDegValue) + "." + lngDecimals.ToString("0000") + ",";
 
                                         // Speed and alt
                                         double gpsSpeed;
@@ -586,9 +586,9 @@ namespace MelreNor
                                 AlarmLowRxRssi.Checked = false;
                             }
 
-                            int alarm353;
-                            alarm353 = serialArray[35];
-                            if (alarm353 % 2 > 0)
+                            int alarm35;
+                            alarm35 = serialArray[35];
+                            if (alarm35 % 2 > 0)
                             {
                                 AlarmPpm.Checked = true;
                             }
@@ -597,7 +597,7 @@ namespace MelreNor
                                 AlarmPpm.Checked = false;
                             }
 
-                            if (alarm353 % 4 > 1)
+                            if (alarm35 % 4 > 1)
                             {
                                 AlarmTxVoltage.Checked = true;
                             }
@@ -606,7 +606,7 @@ namespace MelreNor
                                 AlarmTxVoltage.Checked = false;
                             }
 
-                            if (alarm353 % 8 > 3)
+                            if (alarm35 % 8 > 3)
                             {
                                 AlarmMicroPowerMode.Checked = true;
                             }
@@ -615,7 +615,7 @@ namespace MelreNor
                                 AlarmMicroPowerMode.Checked = false;
                             }
 
-                            if (alarm353 % 16 > 7)
+                            if (alarm35 % 16 > 7)
                             {
                                 AlarmServoTestMode.Checked = true;
                             }
@@ -859,13 +859,13 @@ namespace MelreNor
 
 
                             Int32 headingVar;
-                            Int32 bvar;
+                            Int32 voltageSensorVar;
                             Int32 rollVar;
                             Int32 pitchVar;
                             Int32 yawVar;
 
                             headingVar = serialArray[18] * 256 + serialArray[19];
-                            bvar = serialArray[20] * 256 + serialArray[21];
+                            voltageSensorVar = serialArray[20] * 256 + serialArray[21];
 
                             pitchVar = serialArray[22] - 180;
                             rollVar = serialArray[23] - 180;
@@ -886,13 +886,13 @@ namespace MelreNor
                                 SerialOutBox.Text += "Pitch: " + Convert.ToString(pitchVar) + "\n";
                                 SerialOutBox.Text += "Yaw: " + Convert.ToString(yawVar) + "\n";
 
-                                if (bvar == 4093)
+                                if (voltageSensorVar == 4093)
                                 {
                                     SerialOutBox.Text += "Voltage sensor: Not enabled\n";
                                 }
                                 else
                                 {
-                                    SerialOutBox.Text += "Voltage sensor: " + (bvar / 100.0).ToString("0.00") + " V\n";
+                                    SerialOutBox.Text += "Voltage sensor: " + (voltageSensorVar / 100.0).ToString("0.00") + " V\n";
                                 }
 
                                 SerialOutBox.Text += "Update: " + Convert.ToString(UpdateNumber++) + "\n";
@@ -1102,9 +1102,9 @@ namespace MelreNor
                             logTxtBox.Text += "Log length: " + Convert.ToString(logLength / 32) + " lines\n";
 
 
-                            Int32 logFiltered = Convert.ToInt32(logLength / 32 * 0.003862564564);
-                            Int32 logMin = logFiltered / 60;
-                            Int32 logSec = logFiltered % 60;
+                            Int32 transferSeconds = Convert.ToInt32(logLength / 32 * 0.003862564564);
+                            Int32 logMin = transferSeconds / 60;
+                            Int32 logSec = transferSeconds % 60;
                             SerialOutBox.Text += "Transfer time: " + Convert.ToString(logMin) + " min " + Convert.ToString(logSec) + " sec \n";
                             logTxtBox.Text += "Transfer time: " + Convert.ToString(logMin) + " min " + Convert.ToString(logSec) + " sec \n";
 
