@@ -7,7 +7,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using TxStandIn;
 using Xunit;
 
-public class SerialJobsTests
+public class SerialTests
 {
     [Fact]
     public void SearchFindsTheTxAndLoadsItsConfig()
