@@ -1096,7 +1096,7 @@ namespace MelreNor
             {
                 filename = saveFileDialog1.FileName;
                 filenameOriginal = filename;
-                System.IO.File.WriteAllLines(filename, testString, System.Text.Encoding.UTF8);
+                System.IO.File.WriteAllLines(filename, logFileHeader, System.Text.Encoding.UTF8);
                 fileNumber = 0;
                 logLineCount = 0;
                 newLogLineCount = 0;

@@ -66,7 +66,7 @@ namespace MelreNor
                                             // Remove last 4 characters
                                             baseName = baseName.Remove(baseName.Length - 4);
                                             filename = baseName + Convert.ToString(fileNumber) + ".csv";
-                                            System.IO.File.WriteAllLines(filename, testString, System.Text.Encoding.UTF8);
+                                            System.IO.File.WriteAllLines(filename, logFileHeader, System.Text.Encoding.UTF8);
 
                                             newLogLineCount = 0;
                                             dateTimeDetected = 0;

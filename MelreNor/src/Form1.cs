@@ -59,7 +59,7 @@ public partial class Form1: Form
     int[] receivedPackages = new int[20];
     int[] channelOffset = new int[20];
     double[] frequencyCh = new double[20];
-    string[] testString = {
+    string[] logFileHeader = {
         "Minimum voltage, RSSI, CH1, CH2, CH3, CH4, CH5, CH6, CH7, CH8, CH9, CH10, CH11, CH12, Internal debug, Latitude, Longitude, Altitude, Speed, Satellites, Fix quality, Heading, Date stamp, Time Stamp"
     };
     bool specShowRef;
